@@ -24,10 +24,9 @@ public class PlaySound : MonoBehaviour
 		clip = new UnityScript.Lang.Array();
 		foreach (object o in UnityEngine.Resources.LoadAll("Samples"))
 		{
-			var ac = o as AudioClip;
 			// LoadAll can return assets of other types; only AudioClips are kept, so the later
 			// cast holds.
-			if (ac != null)
+			if (o is AudioClip)
 			{
 				clip.Add(o);
 			}
